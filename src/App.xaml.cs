@@ -1,0 +1,32 @@
+using System;
+using System.IO;
+using System.Windows;
+using CefSharp;
+using CefSharp.Wpf;
+
+namespace GreencardPublisher
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+        protected override void OnStartup(StartupEventArgs e)
+        {
+            var local = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            // Both CEF folders sit under one per-user directory.
+            var cache = Path.Combine(local, "GreencardPublisher");
+
+            var settings = new CefSettings {
+                CachePath = Path.Combine(cache, "Cache"),
+                UserDataPath = Path.Combine(cache, "UserData"),
+            };
+
+            // CEF can be initialized only once per process and before any browser control exists,
+            // so it runs before the login window opens.
+            Cef.Initialize(settings);
+        }
+
+        public static readonly string REMOTE_URL = "http://publisher.example/greencard_publisher/";
+    }
+}
