@@ -1,4 +1,6 @@
 // Stand-in for CefSharp, which no registry here serves; it renders nothing.
+using System.Windows.Controls;
+
 namespace CefSharp
 {
     public static class Cef
@@ -15,5 +17,10 @@ namespace CefSharp.Wpf
     {
         public string CachePath { get; set; }
         public string UserDataPath { get; set; }
+    }
+
+    public class ChromiumWebBrowser : Control
+    {
+        public string Address { get; set; }
     }
 }
