@@ -27,6 +27,6 @@ namespace GreencardPublisher
             Cef.Initialize(settings);
         }
 
-        public static readonly string REMOTE_URL = "http://publisher.example/greencard_publisher/";
+        public static readonly string REMOTE_URL = "https://publisher.example/greencard_publisher/";
     }
 }
