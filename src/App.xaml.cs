@@ -15,11 +15,11 @@ namespace GreencardPublisher
         {
             var local = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             // Both CEF folders sit under one per-user directory.
-            var cache = Path.Combine(local, "GreencardPublisher");
+            var appFolder = Path.Combine(local, "GreencardPublisher");
 
             var settings = new CefSettings {
-                CachePath = Path.Combine(cache, "Cache"),
-                UserDataPath = Path.Combine(cache, "UserData"),
+                CachePath = Path.Combine(appFolder, "Cache"),
+                UserDataPath = Path.Combine(appFolder, "UserData"),
             };
 
             // CEF can be initialized only once per process and before any browser control exists,
